@@ -18,6 +18,34 @@ namespace Torvanor.Windows.Forms
             return RealIndex != null && item < RealIndex.Length ? RealIndex[item] : item;
         }
 
+        // Mono keeps check states by item value, so items of equal text ("Enable Report" for each
+        // day) would check together: each repeated text becomes an item of its own.
+        private void SeparateRepeatedItems()
+        {
+            for (int i = 1; i < Items.Count; i++)
+            {
+                if (Items.IndexOf(Items[i]) < i)
+                {
+                    Items[i] = new RepeatedItem(Items[i].ToString());
+                }
+            }
+        }
+
+        private class RepeatedItem
+        {
+            private readonly string text;
+
+            public RepeatedItem(string text)
+            {
+                this.text = text;
+            }
+
+            public override string ToString()
+            {
+                return text;
+            }
+        }
+
         public bool this[int index]
         {
             get { return GetItemChecked(index); }
@@ -40,6 +68,7 @@ namespace Torvanor.Windows.Forms
             }
             set
             {
+                SeparateRepeatedItems();
                 long mask = Convert.ToInt64(value, 16);
                 for (int i = 0; i < Items.Count; i++)
                 {

@@ -17,7 +17,7 @@ namespace Torvanor.Windows.Forms
         public CollapsableGroup()
         {
             captionBar.Dock = DockStyle.Top;
-            captionBar.Height = 20;
+            captionBar.Height = 18;
             captionBar.ForeColor = Color.White;
             captionBar.BackColor = SystemColors.ControlDarkDark;
             captionBar.TextAlign = ContentAlignment.MiddleLeft;
@@ -39,6 +39,13 @@ namespace Torvanor.Windows.Forms
         }
 
         public Size ExpandToSize { get; set; }
+
+        // The designers lay controls out from the top of the group: keep the bar behind them.
+        protected override void OnControlAdded(ControlEventArgs e)
+        {
+            base.OnControlAdded(e);
+            captionBar.SendToBack();
+        }
 
         private void CaptionBar_Click(object sender, EventArgs e)
         {
