@@ -1535,9 +1535,19 @@ namespace Torvanor.ManageTool
         {
         }
 
+        // The device's version matches the newest listed version not above it (the oldest when
+        // it is below them all), so the side bar shows the pages that version allows.
         private void SetMatchedProtocolForm(int deviceVer, List<string> list_support)
         {
-
+            string sMatched = list_support[0];
+            foreach (string sVersion in list_support)
+            {
+                if (Convert.ToInt32(sVersion, 16) <= deviceVer)
+                {
+                    sMatched = sVersion;
+                }
+            }
+            Program.DeviceProtocolVersion = sMatched;
         }
 
         public void PortExecute()
@@ -1941,7 +1951,8 @@ namespace Torvanor.ManageTool
             SortedList<string, UCcommand> sortedCommands = new SortedList<string, UCcommand>();
             Dictionary<string, UCcommand> dictCommands = new Dictionary<string, UCcommand>();
 
-            foreach (Type type in this.GetType().Assembly.GetTypes())
+            // By name, so that of two pages with one name (GTPCC, GTPCC_P) the same one is kept everywhere.
+            foreach (Type type in this.GetType().Assembly.GetTypes().OrderBy(t => t.Name))
             {
                 if (!typeof(UserControl).IsAssignableFrom(type))
                 {
@@ -2086,6 +2097,7 @@ namespace Torvanor.ManageTool
             System.Windows.Forms.Panel panelLinks = new System.Windows.Forms.Panel();
             panelLinks.Dock = DockStyle.Fill;
             panelLinks.AutoScroll = true;
+            panelLinks.Padding = new Padding(5, 10, 0, 0);
             xpanderPanel.Controls.Add(panelLinks);
 
             if (list == null)
@@ -2106,7 +2118,9 @@ namespace Torvanor.ManageTool
                 linkLabel.Text = list[key];
                 linkLabel.AutoSize = true;
                 linkLabel.Dock = DockStyle.Top;
-                linkLabel.Padding = new Padding(5, 10, 0, 0);
+                // Mono cuts a LinkLabel's text by its top and left padding: the indent is the
+                // panel's and the spacing goes below each link.
+                linkLabel.Padding = new Padding(0, 0, 0, 10);
 
                 if (!string.IsNullOrEmpty(TT_Main.ToolTipTitle))
                 {

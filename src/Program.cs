@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Text.RegularExpressions;
+using System.Windows.Forms;
 
 namespace Torvanor.ManageTool
 {
@@ -20,6 +21,7 @@ namespace Torvanor.ManageTool
         public static string DeviceProtocolVersion = SupportProtocolVer;
         public static string[] Support_Project = new string[] { "GL53MG", "GL53MGP" };
         public static int iCmdIndex = 0;
+        public static MainForm mainForm;
 
         public static string Device_IMEI = "N/A";
         public static string Device_SubVersion = "N/A";
@@ -32,6 +34,15 @@ namespace Torvanor.ManageTool
         public static string SOFTWARE_MCURVer = "N/A";
         public static string SOFTWARE_HWVer = "N/A";
         public static string BT_MACVer = "N/A";
+
+        [STAThread]
+        public static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            mainForm = new MainForm();
+            Application.Run(mainForm);
+        }
 
         public static void WriteSystemLog(Exception ex)
         {
