@@ -646,6 +646,7 @@ namespace Torvanor.ManageTool
             this.TB_ATInput.Name = "TB_ATInput";
             this.TB_ATInput.Size = new System.Drawing.Size(528, 23);
             this.TB_ATInput.TabIndex = 10;
+            this.TB_ATInput.KeyUp += new System.Windows.Forms.KeyEventHandler(this.TB_ATInput_KeyUp);
             // 
             // panBottRight
             // 

@@ -10,11 +10,11 @@ public sealed class Tracker : IDisposable
     private readonly Process process;
 
     public Tracker()
-        : this("/dev/ttyUSB8")
+        : this("/dev/ttyUSB8", true)
     {
     }
 
-    protected Tracker(string port)
+    internal Tracker(string port, bool own)
     {
         Port = port;
         string root = AppDomain.CurrentDomain.BaseDirectory;
