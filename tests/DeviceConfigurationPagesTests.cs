@@ -5,11 +5,6 @@ using Xunit;
 
 public class DeviceConfigurationPagesTests
 {
-    static T Find<T>(Control page, string name) where T : Control
-    {
-        return (T)page.Controls.Find(name, true)[0];
-    }
-
     // The page's controls give AT+<name>=<password>,<values>; a fresh page fed the device's reply
     // line with the same values gives that command again.
     static void WritesAndReadsBack(UCcommand page, UCcommand fresh, string values)
@@ -25,11 +20,11 @@ public class DeviceConfigurationPagesTests
     public void GTDOGPageWritesAndReadsBackItsCommand()
     {
         var page = new GTDOG();
-        Find<TextBox>(page, "TB_GTDOG_Mode").Text = "2";
-        Find<TextBox>(page, "TB_GTDOG_Interval").Text = "3";
-        Find<TextBox>(page, "TB_GTDOG_Time").Text = "0330";
-        Find<CheckBox>(page, "CHB_GTDOG_ReportBeforeReboot").Checked = false;
-        Find<TextBox>(page, "TB_GTDOG_Unit").Text = "1";
+        PageTests.Ctl<TextBox>(page, "TB_GTDOG_Mode").Text = "2";
+        PageTests.Ctl<TextBox>(page, "TB_GTDOG_Interval").Text = "3";
+        PageTests.Ctl<TextBox>(page, "TB_GTDOG_Time").Text = "0330";
+        PageTests.Ctl<CheckBox>(page, "CHB_GTDOG_ReportBeforeReboot").Checked = false;
+        PageTests.Ctl<TextBox>(page, "TB_GTDOG_Unit").Text = "1";
         WritesAndReadsBack(page, new GTDOG(), "2,,3,0330,,0,,1,,,,FFFF$");
     }
 
@@ -37,11 +32,11 @@ public class DeviceConfigurationPagesTests
     public void GTTMAPageWritesAndReadsBackItsCommandAndItsConfigFileLine()
     {
         var page = new GTTMA();
-        Find<ComboBox>(page, "CB_GTTMA_Sign").SelectedItem = "-";
-        Find<AdvanceNumericUpDown>(page, "NUD_GTTMA_HourOffset").Value = 5;
-        Find<AdvanceNumericUpDown>(page, "NUD_GTTMA_MinuteOffset").Value = 30;
-        Find<CheckBox>(page, "CHB_GTTMA_DaylightSaving").Checked = true;
-        Find<TextBox>(page, "TB_GTTMA_UTCTime").Text = "20250102030405";
+        PageTests.Ctl<ComboBox>(page, "CB_GTTMA_Sign").SelectedItem = "-";
+        PageTests.Ctl<AdvanceNumericUpDown>(page, "NUD_GTTMA_HourOffset").Value = 5;
+        PageTests.Ctl<AdvanceNumericUpDown>(page, "NUD_GTTMA_MinuteOffset").Value = 30;
+        PageTests.Ctl<CheckBox>(page, "CHB_GTTMA_DaylightSaving").Checked = true;
+        PageTests.Ctl<TextBox>(page, "TB_GTTMA_UTCTime").Text = "20250102030405";
         WritesAndReadsBack(page, new GTTMA(), "-,5,30,1,20250102030405,,,,,FFFF$");
 
         var file = new GTTMA();
@@ -53,8 +48,8 @@ public class DeviceConfigurationPagesTests
     public void GTPDSPageWritesAndReadsBackItsCommand()
     {
         var page = new GTPDS();
-        Find<TextBox>(page, "TB_GTPDS_Mode").Text = "0";
-        Find<TextBox>(page, "TB_GTPDS_Mask").Text = "0000801F";
+        PageTests.Ctl<TextBox>(page, "TB_GTPDS_Mode").Text = "0";
+        PageTests.Ctl<TextBox>(page, "TB_GTPDS_Mask").Text = "0000801F";
         WritesAndReadsBack(page, new GTPDS(), "0,0000801F,,,,,,,FFFF$");
     }
 }
