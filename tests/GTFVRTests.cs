@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using System.Windows.Forms;
 using Torvanor.ManageTool;
 using Torvanor.Windows.Forms;
@@ -27,8 +26,7 @@ public class GTFVRTests : IDisposable
         _ = form.Handle;
         page = (GTFVR)form.dictFormUCcommand["GTFVR"];
         // As when the page is first shown.
-        page.GetType().GetMethod("MainForm_Load", BindingFlags.NonPublic | BindingFlags.Instance)
-            .Invoke(page, new object[] { null, null });
+        MainFormTests.Invoke(page, "MainForm_Load");
     }
 
     public void Dispose()

@@ -13,7 +13,7 @@ using Xunit;
 /// </summary>
 public sealed class ConnectedMainForm : IDisposable
 {
-    public readonly Tracker Tracker = new Tracker("/dev/ttyUSB6", true);
+    public readonly Tracker Tracker = new Tracker("/dev/ttyUSB6");
     public readonly MainForm Form;
 
     public ConnectedMainForm()
@@ -46,10 +46,13 @@ public class MainFormTests : IClassFixture<ConnectedMainForm>
         Program.strPassword = "000000";
     }
 
+    /// <summary>
+    /// Calls a method of the target; an event handler called with no arguments gets (null, null).
+    /// </summary>
     internal static object Invoke(object target, string method, params object[] args)
     {
-        return target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance)
-            .Invoke(target, args.Length == 0 && target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).GetParameters().Length == 2 ? new object[] { null, null } : args);
+        MethodInfo info = target.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+        return info.Invoke(target, args.Length == 0 && info.GetParameters().Length == 2 ? new object[] { null, null } : args);
     }
 
     internal static T Field<T>(object target, string name)

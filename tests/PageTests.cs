@@ -1,4 +1,3 @@
-using System.Reflection;
 using System.Windows.Forms;
 using Torvanor.ManageTool;
 using Torvanor.Windows.Forms;
@@ -135,7 +134,7 @@ public class PageTests
         Ctl<ComboBox>(page, "CB_GTPCC_ReportMode").SelectedIndex = 3;
         Ctl<AdvanceNumericUpDown>(page, "NUD_GTPCC_PSMSendInterval").Value = interval;
         Ctl<AdvanceNumericUpDown>(page, "NUD_GTPCC_ContinuousSendInterval").Value = interval;
-        Click(page, "butCalculateNew_Click");
+        MainFormTests.Invoke(page, "butCalculateNew_Click");
         Assert.Equal(expected, Ctl<Label>(page, "LB_GTPCC_TotalDay").Text);
         Assert.Equal("AT+GTPCC", page.Command_Text);
         Assert.False(page.SetCommandText("+GTPCC:GTPCC,000000,FFFF$", ""));
@@ -148,7 +147,7 @@ public class PageTests
         Ctl<ComboBox>(page, "CB_GTPCC_ModeSelection").SelectedIndex = 1;
         Ctl<ComboBox>(page, "CB_GTPCC_ReportMode").SelectedIndex = 3;
         Ctl<AdvanceNumericUpDown>(page, "NUD_GTPCC_ContinuousSendInterval").Value = 5;
-        Click(page, "butCalculateNew_Click");
+        MainFormTests.Invoke(page, "butCalculateNew_Click");
         Assert.Equal("14 days", Ctl<Label>(page, "LB_GTPCC_TotalDay").Text);
     }
 
@@ -192,10 +191,5 @@ public class PageTests
         Assert.False(page.SetCommandText("+GTCFG:GTCFG,000000,,Truck7,1", ""));
         Assert.False(page.SetCommandText("AT+GTCFG", Program.strConfigFile));
         Assert.Equal(before, page.Command_Text);
-    }
-
-    private static void Click(UCcommand page, string handler)
-    {
-        page.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(page, new object[] { null, null });
     }
 }

@@ -6,7 +6,7 @@ using Xunit;
 /// <summary>
 /// QuecSerialPort against the tracker stand-in, as MainForm.Execute uses it.
 /// </summary>
-public class SerialTests : IClassFixture<Tracker>
+public class SerialTests : IClassFixture<Tracker>, System.IDisposable
 {
     private readonly Tracker tracker;
     private readonly QuecSerialPort port = new QuecSerialPort();
@@ -18,6 +18,11 @@ public class SerialTests : IClassFixture<Tracker>
         port.dTransmitLog = new delgTransmitLog(traffic.Add);
         port.SetParamters(tracker.Port, 115200, Parity.None, 8, StopBits.One);
         Assert.True(port.OpenComPort());
+    }
+
+    public void Dispose()
+    {
+        port.DisposeComPort();
     }
 
     private string Send(string command)
@@ -33,7 +38,6 @@ public class SerialTests : IClassFixture<Tracker>
         Assert.Equal("OK\r\n", Send("AT+GTPIN=000000,1,1234,,,,,,FFFF$"));
         Assert.Equal("+GTPIN:GTPIN,000000,1,1234,,,,,,FFFF$\r\nOK\r\n", Send("AT+GTPIN?\"000000\""));
         Assert.Equal(new[] { "Send: AT+GTPIN=000000,1,1234,,,,,,FFFF$", "Receive: OK" }, traffic.GetRange(0, 2));
-        port.DisposeComPort();
     }
 
     [Fact]
@@ -41,7 +45,6 @@ public class SerialTests : IClassFixture<Tracker>
     {
         Assert.Contains("password error", Send("AT+GTPIN=111111,1,1234,,,,,,FFFF$"));
         Assert.Equal("ERROR\r\n", Send("AT+XYZ"));
-        port.DisposeComPort();
     }
 
     [Fact]
@@ -53,7 +56,6 @@ public class SerialTests : IClassFixture<Tracker>
         Assert.Equal("", receive);
         tracker.Resume();
         System.Threading.Thread.Sleep(300);
-        port.DisposeComPort();
     }
 
     [Fact]
@@ -62,6 +64,5 @@ public class SerialTests : IClassFixture<Tracker>
         QuecSerialPort missing = new QuecSerialPort();
         missing.SetParamters("/dev/ttyUSB97", 115200, Parity.None, 8, StopBits.One);
         Assert.False(missing.OpenComPort());
-        port.DisposeComPort();
     }
 }

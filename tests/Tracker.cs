@@ -10,11 +10,11 @@ public sealed class Tracker : IDisposable
     private readonly Process process;
 
     public Tracker()
-        : this("/dev/ttyUSB8", true)
+        : this("/dev/ttyUSB8")
     {
     }
 
-    internal Tracker(string port, bool own)
+    internal Tracker(string port)
     {
         Port = port;
         string root = AppDomain.CurrentDomain.BaseDirectory;

@@ -11,6 +11,7 @@ namespace Torvanor.Windows.Forms
     public class CollapsableGroup : GroupBox
     {
         private readonly Label captionBar = new Label();
+        private string caption = "";
         private int expandedHeight;
         private bool collapsed;
 
@@ -28,8 +29,12 @@ namespace Torvanor.Windows.Forms
 
         public string Caption
         {
-            get { return captionBar.Text; }
-            set { captionBar.Text = "▼ " + value; captionBar.Tag = value; }
+            get { return caption; }
+            set
+            {
+                caption = value;
+                ShowCaption();
+            }
         }
 
         public Color CaptionBarBackColor
@@ -59,7 +64,12 @@ namespace Torvanor.Windows.Forms
             {
                 Height = expandedHeight;
             }
-            captionBar.Text = (collapsed ? "► " : "▼ ") + captionBar.Tag;
+            ShowCaption();
+        }
+
+        private void ShowCaption()
+        {
+            captionBar.Text = (collapsed ? "► " : "▼ ") + caption;
         }
     }
 }
