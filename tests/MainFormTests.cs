@@ -167,6 +167,15 @@ public class MainFormTests : IClassFixture<ConnectedMainForm>
     }
 
     [Fact]
+    public void TheCtrlLHotKeyShowsTheRawComView()
+    {
+        Invoke(form, "WndProc", Message.Create(form.Handle, 0x0312, (IntPtr)100, IntPtr.Zero));
+        Assert.True(form.rcvForm.Visible);
+        Assert.Equal(1, form.rcvForm.Opacity);
+        form.rcvForm.Hide();
+    }
+
+    [Fact]
     public void ReplacePasswordPutsTheCurrentPasswordInAGTWrite()
     {
         string write = "AT+GTNTS=111111,1,,,FFFF$";
