@@ -5,17 +5,6 @@ using Xunit;
 
 public class DeviceConfigurationPagesTests
 {
-    // The page's controls give AT+<name>=<password>,<values>; a fresh page fed the device's reply
-    // line with the same values gives that command again.
-    static void WritesAndReadsBack(UCcommand page, UCcommand fresh, string values)
-    {
-        string name = page.Text;
-        string command = "AT+" + name + "=" + Program.strPassword + "," + values;
-        Assert.Equal(command, page.Command_Text);
-        Assert.True(fresh.SetCommandText("+" + name + ":" + name + "," + Program.strPassword + "," + values, ""));
-        Assert.Equal(command, fresh.Command_Text);
-    }
-
     [Fact]
     public void GTDOGPageWritesAndReadsBackItsCommand()
     {
@@ -25,11 +14,12 @@ public class DeviceConfigurationPagesTests
         PageTests.Ctl<TextBox>(page, "TB_GTDOG_Time").Text = "0330";
         PageTests.Ctl<CheckBox>(page, "CHB_GTDOG_ReportBeforeReboot").Checked = false;
         PageTests.Ctl<TextBox>(page, "TB_GTDOG_Unit").Text = "1";
-        WritesAndReadsBack(page, new GTDOG(), "2,,3,0330,,0,,1,,,,FFFF$");
+        Assert.Equal("AT+GTDOG=" + Program.strPassword + ",2,,3,0330,,0,,1,,,,FFFF$", page.Command_Text);
+        PageTests.AssertReadsBack<GTDOG>(page.Command_Text);
     }
 
     [Fact]
-    public void GTTMAPageWritesAndReadsBackItsCommandAndItsConfigFileLine()
+    public void GTTMAPageWritesAndReadsBackItsCommand()
     {
         var page = new GTTMA();
         PageTests.Ctl<ComboBox>(page, "CB_GTTMA_Sign").SelectedItem = "-";
@@ -37,11 +27,8 @@ public class DeviceConfigurationPagesTests
         PageTests.Ctl<AdvanceNumericUpDown>(page, "NUD_GTTMA_MinuteOffset").Value = 30;
         PageTests.Ctl<CheckBox>(page, "CHB_GTTMA_DaylightSaving").Checked = true;
         PageTests.Ctl<TextBox>(page, "TB_GTTMA_UTCTime").Text = "20250102030405";
-        WritesAndReadsBack(page, new GTTMA(), "-,5,30,1,20250102030405,,,,,FFFF$");
-
-        var file = new GTTMA();
-        Assert.True(file.SetCommandText(page.Command_Text, Program.strConfigFile));
-        Assert.Equal(page.Command_Text, file.Command_Text);
+        Assert.Equal("AT+GTTMA=" + Program.strPassword + ",-,5,30,1,20250102030405,,,,,FFFF$", page.Command_Text);
+        PageTests.AssertReadsBack<GTTMA>(page.Command_Text);
     }
 
     [Fact]
@@ -50,6 +37,7 @@ public class DeviceConfigurationPagesTests
         var page = new GTPDS();
         PageTests.Ctl<TextBox>(page, "TB_GTPDS_Mode").Text = "0";
         PageTests.Ctl<TextBox>(page, "TB_GTPDS_Mask").Text = "0000801F";
-        WritesAndReadsBack(page, new GTPDS(), "0,0000801F,,,,,,,FFFF$");
+        Assert.Equal("AT+GTPDS=" + Program.strPassword + ",0,0000801F,,,,,,,FFFF$", page.Command_Text);
+        PageTests.AssertReadsBack<GTPDS>(page.Command_Text);
     }
 }

@@ -10,6 +10,7 @@ using Xunit;
 
 /// <summary>
 /// A tracker stand-in on its own port and the main window as Program starts it, connected to it.
+/// It sets every setting the tests rely on, since Mono keeps them from earlier runs.
 /// </summary>
 public sealed class ConnectedMainForm : IDisposable
 {
@@ -22,6 +23,10 @@ public sealed class ConnectedMainForm : IDisposable
         Settings.Default.AutoShowQuickSettingWizard = false;
         Settings.Default.HiddenPromptAfterFinished = true;
         Settings.Default.LastOpenComPort = Tracker.Port;
+        Settings.Default.LastOpenBaudRate = 115200;
+        Settings.Default.TimeoutForCommandExecuting = 3000;
+        Settings.Default.EnableSlowClockControl = true;
+        Settings.Default.LogFilePath = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Logfile.txt");
         Program.strPassword = "000000";
         Form = Program.mainForm = new MainForm();
         Form.Show();
