@@ -59,11 +59,12 @@ namespace Torvanor.ManageTool
             // Parsed as hex on every call. A null or non-hex version string makes int.Parse throw
             // before anything is built.
             int numDeviceProtocolVersion = int.Parse(Program.DeviceProtocolVersion, System.Globalization.NumberStyles.HexNumber);
-            // For version 0100 hex, the stored CRD mask itself is cleared. Later calls therefore
-            // send it empty even after the version changes, until CRDMask is set again.
+            // For version 0100 hex, the CRD mask is sent empty; the stored mask is kept for other
+            // versions.
+            string sCRDMask = _CRDMask;
             if (0x0100 == numDeviceProtocolVersion)
             {
-                _CRDMask = "";
+                sCRDMask = "";
             }
 
             // Two blank fields lead. The last blank and the comma of ",FFFF$" leave two empty
@@ -77,7 +78,7 @@ namespace Torvanor.ManageTool
                 + _INFMask + "," 
                 + _HBDMask + "," 
                 + _DATMask + "," 
-                + _CRDMask + "," 
+                + sCRDMask + "," 
                 + "" + ","
                 + ",FFFF$";
         }

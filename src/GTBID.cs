@@ -730,6 +730,8 @@ namespace Torvanor.ManageTool
             //用來取得要放的文字大小
             var _SizeTest = new Label() { Text = string.Format("{0}{1}:", sLabelText, nControlsCount) };
             var measure = g.MeasureString(_SizeTest.Text, _SizeTest.Font);
+            g.Dispose();
+            _SizeTest.Dispose();
 
             //控制項目大小
             var labelSize = new Size((int)measure.Width + 5, 20);

@@ -576,7 +576,7 @@ namespace Torvanor.ManageTool
 					num7 = this.dicIdleContinuous[text];
 				}
 				double value2 = (double)this.NUD_GTPCC_ContinuousSendInterval.Value;
-				double value3 = (double)this.NUD_GTPCC_HeartbeatInterval.Value;
+				double value3 = (this.CB_GTPCC_ReportMode.SelectedIndex == 3 || this.CB_GTPCC_ReportMode.SelectedIndex == 4) ? (double)this.NUD_GTPCC_HeartbeatInterval.Value : 0.0;
 				Parameters[0] = num5;
 				Parameters[1] = num6;
 				Parameters[2] = num7;
@@ -651,7 +651,7 @@ namespace Torvanor.ManageTool
 					num7 = this.dicIdleContinuous[text];
 				}
 				double value2 = (double)this.NUD_GTPCC_ContinuousSendIntervalNew.Value;
-				double value3 = (double)this.NUD_GTPCC_HeartbeatIntervalNew.Value;
+				double value3 = (this.CB_GTPCC_ReportModeNew.SelectedIndex == 3 || this.CB_GTPCC_ReportModeNew.SelectedIndex == 4) ? (double)this.NUD_GTPCC_HeartbeatIntervalNew.Value : 0.0;
 				Parameters[0] = num5;
 				Parameters[1] = num6;
 				Parameters[2] = num7;
@@ -669,6 +669,7 @@ namespace Torvanor.ManageTool
 		}
 		private void TextClear()
 		{
+			this.LB_GTPCC_TotalDay.Text = "";
 			this.TB_GTPCC_TotalConsumed.Text = "";
 			this.TB_GTPCC_Remaining.Text = "";
 			this.TB_GTPCC_EstimatedLifetimeDays.Text = "";
@@ -1237,6 +1238,11 @@ namespace Torvanor.ManageTool
             0,
             0,
             0});
+            this.NUD_GTPCC_ContinuousSendInterval.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.NUD_GTPCC_ContinuousSendInterval.Name = "NUD_GTPCC_ContinuousSendInterval";
             this.NUD_GTPCC_ContinuousSendInterval.Size = new System.Drawing.Size(83, 21);
             this.NUD_GTPCC_ContinuousSendInterval.SkipRegionFrom = 0;
@@ -1468,6 +1474,11 @@ namespace Torvanor.ManageTool
             this.NUD_GTPCC_ContinuousSendIntervalNew.Location = new System.Drawing.Point(175, 16);
             this.NUD_GTPCC_ContinuousSendIntervalNew.Maximum = new decimal(new int[] {
             1440,
+            0,
+            0,
+            0});
+            this.NUD_GTPCC_ContinuousSendIntervalNew.Minimum = new decimal(new int[] {
+            1,
             0,
             0,
             0});

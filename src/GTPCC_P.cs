@@ -312,9 +312,9 @@ namespace Torvanor.ManageTool
                      
                 
                 double tmpSendInterval = (double)this.NUD_GTPCC_ContinuousSendInterval.Value;
-                // The heartbeat value is read even while its control is hidden. A value of 0 drops
-                // the heartbeat term.
-                double tmpHeartbeatInterval = (double)NUD_GTPCC_HeartbeatInterval.Value;
+                // The heartbeat counts only where its control is shown (report modes 3 and 4). A
+                // value of 0 drops the heartbeat term.
+                double tmpHeartbeatInterval = (CB_GTPCC_ReportMode.SelectedIndex == 3 || CB_GTPCC_ReportMode.SelectedIndex == 4) ? (double)NUD_GTPCC_HeartbeatInterval.Value : 0;
                 Parameters[0] = tmpDSleepCapacity;
                 Parameters[1] = ntmpMCUCapacity;
                 Parameters[2] = tmpIdleCapacity;
@@ -393,7 +393,7 @@ namespace Torvanor.ManageTool
                     
 
                 double tmpSendInterval = (double)this.NUD_GTPCC_ContinuousSendIntervalNew.Value;
-                double tmpHeartbeatInterval = (double)NUD_GTPCC_HeartbeatIntervalNew.Value;
+                double tmpHeartbeatInterval = (CB_GTPCC_ReportModeNew.SelectedIndex == 3 || CB_GTPCC_ReportModeNew.SelectedIndex == 4) ? (double)NUD_GTPCC_HeartbeatIntervalNew.Value : 0;
                 Parameters[0] = tmpDSleepCapacity;
                 Parameters[1] = tmpMCUCapacity;
                 Parameters[2] = tmpIdleCapacity;
@@ -412,6 +412,7 @@ namespace Torvanor.ManageTool
 
         private void TextClear()
         {
+            LB_GTPCC_TotalDay.Text = "";
             TB_GTPCC_TotalConsumed.Text = "";
             TB_GTPCC_Remaining.Text = "";
             TB_GTPCC_EstimatedLifetimeDays.Text = "";
@@ -972,6 +973,11 @@ namespace Torvanor.ManageTool
             0,
             0,
             0});
+            this.NUD_GTPCC_ContinuousSendInterval.Minimum = new decimal(new int[] {
+            1,
+            0,
+            0,
+            0});
             this.NUD_GTPCC_ContinuousSendInterval.Name = "NUD_GTPCC_ContinuousSendInterval";
             this.NUD_GTPCC_ContinuousSendInterval.Size = new System.Drawing.Size(83, 21);
             this.NUD_GTPCC_ContinuousSendInterval.SkipRegionFrom = 0;
@@ -1203,6 +1209,11 @@ namespace Torvanor.ManageTool
             this.NUD_GTPCC_ContinuousSendIntervalNew.Location = new System.Drawing.Point(175, 16);
             this.NUD_GTPCC_ContinuousSendIntervalNew.Maximum = new decimal(new int[] {
             1440,
+            0,
+            0,
+            0});
+            this.NUD_GTPCC_ContinuousSendIntervalNew.Minimum = new decimal(new int[] {
+            1,
             0,
             0,
             0});

@@ -85,7 +85,7 @@ namespace Torvanor.ManageTool
            
 
             Size = new Size(1100, 620);
-            this.Leave += new EventHandler(MainForm_Leave);
+            this.Deactivate += new EventHandler(MainForm_Leave);
             Activated += new EventHandler(MainForm_Activated);
             Shown += new EventHandler(MainForm_Shown);
             Load += new EventHandler(MainForm_Load);
@@ -467,9 +467,12 @@ namespace Torvanor.ManageTool
 
             if (bRemove)
             {
-                DisposeComPort();
+                this.Invoke(new Action(() =>
+                {
+                    DisposeComPort();
 
-                SetNI_Main(sTxt, ToolTipIcon.Error);
+                    SetNI_Main(sTxt, ToolTipIcon.Error);
+                }));
             }
         }
 
@@ -714,7 +717,10 @@ namespace Torvanor.ManageTool
             lvi.Tag = atcmd;
             atcmd.Obj = lvi;
 
-            Queue_ATCs.Enqueue(atcmd);
+            lock (Queue_ATCs)
+            {
+                Queue_ATCs.Enqueue(atcmd);
+            }
             return atcmd.ID.ToString();
         }
 
@@ -732,7 +738,10 @@ namespace Torvanor.ManageTool
             lvi.Tag = atcmd;
             atcmd.Obj = lvi;
             
-            Queue_ATCs.Enqueue(atcmd);
+            lock (Queue_ATCs)
+            {
+                Queue_ATCs.Enqueue(atcmd);
+            }
             return atcmd.ID.ToString();
         }
 
@@ -839,6 +848,7 @@ namespace Torvanor.ManageTool
             {
                 delSerialPortState el = new delSerialPortState(SerialPortState);
                 this.Invoke(el, new object[] { state });
+                return;
             }
 
             if (state)
@@ -903,7 +913,7 @@ namespace Torvanor.ManageTool
                     }
                     for (int j = 0; j < _atcmd.ListCommand.Count; j++)
                     {
-                        strCommandTemp = _atcmd.ListCommand[j];
+                        strCommandTemp += _atcmd.ListCommand[j];
                     }
                     sw.WriteLine(string.Format("{0}\t{1}\t{2}\t{3}\t{4}",
                         _atcmd.ID,
@@ -958,7 +968,10 @@ namespace Torvanor.ManageTool
         private void TSMI_ClearQueue_Click(object sender, EventArgs e)
         {
             iExecutiveCommandCounter = 0;
-            this.Queue_ATCs.Clear();
+            lock (Queue_ATCs)
+            {
+                this.Queue_ATCs.Clear();
+            }
 
             if (LVI_lastVisible != null)
             {
@@ -1352,7 +1365,7 @@ namespace Torvanor.ManageTool
             {
                 StreamWriter sw = new StreamWriter(dialog.FileName, false, Encoding.UTF8);
                 sw.WriteLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
-                sw.WriteLine(string.Format("<Commands Password=\"{0}\" ManageToolName=\"{1}\" ManageToolVersion=\"{2}\" SupportProtocolVersion=\"{3}\" DeviceSubVersion=\"{4}\" McuVersion=\"{5}\" HardwareVersion=\"{6}\">", Program.strPassword, Program.SOFTWARE_NAME, Program.SOFTWARE_VER, Program.SupportProtocolVer, Program.Device_SubVersion, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer));
+                sw.WriteLine(string.Format("<Commands Password=\"{0}\" ManageToolName=\"{1}\" ManageToolVersion=\"{2}\" SupportProtocolVersion=\"{3}\" DeviceSubVersion=\"{4}\" McuVersion=\"{5}\" HardwareVersion=\"{6}\">", SecurityElement.Escape(Program.strPassword), Program.SOFTWARE_NAME, Program.SOFTWARE_VER, Program.SupportProtocolVer, Program.Device_SubVersion, Program.SOFTWARE_MCURVer, Program.SOFTWARE_HWVer));
                 int iIndex = dialog.FileName.LastIndexOf(".");
                 StreamWriter swatc = new StreamWriter(dialog.FileName.Insert(iIndex, "_at").Replace(string.Format(".{0}", sFileExtension.ToLower()), ".ini"), false, Encoding.ASCII);
                 string sCommandIndex = string.Empty;
@@ -1365,7 +1378,7 @@ namespace Torvanor.ManageTool
                             if (dictFormUCcommand[key].Command_List[i] != null && !(key == "GTPCC"))
                             {
                                 sCommandIndex = string.Format("{0}-{1}", dictFormUCcommand[key].Command_List.Length, i + 1);
-                                sw.WriteLine(string.Format("<Command Type=\"{0}\" CommandIndex=\"{1}\"  Text=\"{2}\"/>", key, sCommandIndex, dictFormUCcommand[key].Command_List[i].Replace("&", "&amp;").Replace("\"", "&quot;")));
+                                sw.WriteLine(string.Format("<Command Type=\"{0}\" CommandIndex=\"{1}\"  Text=\"{2}\"/>", key, sCommandIndex, SecurityElement.Escape(dictFormUCcommand[key].Command_List[i])));
 
                                 if (!(key == "GTDAT" || key == "GTRTO" || key == "GTORR" || key == "GTUPC" || key == "GTABC" || key == "GTFVR"))
                                 {
@@ -1381,7 +1394,7 @@ namespace Torvanor.ManageTool
                 sw.WriteLine("<ExtCommands>");
                 if (dictFormUCcommand.ContainsKey("GTFVR"))
                 {
-                    sw.WriteLine(string.Format("<Command Type=\"{0}\" CommandIndex=\"{1}\"  Text=\"{2}\"/>", "GTFVR", "1-1", dictFormUCcommand["GTFVR"].AccessibleDescription));
+                    sw.WriteLine(string.Format("<Command Type=\"{0}\" CommandIndex=\"{1}\"  Text=\"{2}\"/>", "GTFVR", "1-1", SecurityElement.Escape(dictFormUCcommand["GTFVR"].AccessibleDescription)));
                 }
                 sw.WriteLine("</ExtCommands>");
                 sw.WriteLine("</Commands>");
@@ -1410,7 +1423,7 @@ namespace Torvanor.ManageTool
             dialog.DefaultExt = ".ini";
             if (dialog.ShowDialog() == DialogResult.OK)
             {
-                int iIndex = dialog.FileName.LastIndexOf(".ini");
+                int iIndex = dialog.FileName.Length - Path.GetExtension(dialog.FileName).Length;
                 int iTestIndex = dialog.FileName.LastIndexOf("_at");
                 string strFileName = "";
                 if (iTestIndex > 0)
@@ -1569,7 +1582,10 @@ namespace Torvanor.ManageTool
                         return;
                     }
 
-                    atcmd = Queue_ATCs.Dequeue();
+                    lock (Queue_ATCs)
+                    {
+                        atcmd = Queue_ATCs.Dequeue();
+                    }
 
                     if ((!Settings.Default.EnableSlowClockControl) && atcmd.Text.Contains("SlowClock"))
                     {
@@ -1585,7 +1601,10 @@ namespace Torvanor.ManageTool
 
                         if (!Execute(ref atcmd))
                         {
-                            Queue_ATCs.Clear();
+                            lock (Queue_ATCs)
+                            {
+                                Queue_ATCs.Clear();
+                            }
                             GVMessageBox gmb = new GVMessageBox("Please configure COM Settings first.", Program.SOFTWARE_NAME, false);
                             gmb.ShowDialog();
                             return;
@@ -1621,14 +1640,17 @@ namespace Torvanor.ManageTool
                 
                 UpdateCommandBox(sMainLayout, null, "");
 
-                if (!TSSB_ExecuteAll.Enabled && !atLastCommand.Text.Equals("Read IMEI & Version"))
+                TC_MainLayout.Invoke(new Action(() =>
                 {
-                    if (atLastCommand.Status == CommandStatus.OK)
+                    if (!TSSB_ExecuteAll.Enabled && atLastCommand != null && !atLastCommand.Text.Equals("Read IMEI & Version"))
                     {
-                        TSSB_ExecuteAll.Enabled = true;
-                        TSSB_RealAll.Enabled = true;
+                        if (atLastCommand.Status == CommandStatus.OK)
+                        {
+                            TSSB_ExecuteAll.Enabled = true;
+                            TSSB_RealAll.Enabled = true;
+                        }
                     }
-                }
+                }));
 
                 if (!Settings.Default.HiddenPromptAfterFinished && !atcmd.Text.Contains("Read IMEI & Version") && !atcmd.Text.Contains("Private Command"))
                 {

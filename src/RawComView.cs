@@ -239,11 +239,11 @@ namespace Torvanor.ManageTool
         private void RawComView_FormClosing(object sender, System.Windows.Forms.FormClosingEventArgs e)
 		{
             // Rows are saved before the close is cancelled, so edits persist each time the window
-            // is hidden.
+            // is hidden. Only the user's close is cancelled; an exit or shutdown closes it.
             this.SaveConfiguration(_CmdConfigFilePath);
 
 			// 监听 关闭窗体
-			e.Cancel = true;
+			e.Cancel = e.CloseReason == CloseReason.UserClosing;
 			this.Hide();			
 		}
 
@@ -276,12 +276,14 @@ namespace Torvanor.ManageTool
                 // extension.
                 process.StartInfo.FileName = strCurrentLogFilePath; 
                 process.Start();
+                    process.Dispose();
             }
         }
         // 清空
         private void TSB_Clear_Click(object sender, System.EventArgs e)
         {
             this.TB_ATLog.Clear();
+            iCurrentDisplayMessageCount = 0;
         }
         #endregion UI
         #region 其他处理
@@ -295,6 +297,7 @@ namespace Torvanor.ManageTool
         {
             Options option = new Options();
             option.ShowDialog();
+            option.Dispose();
         }
         // Manage Tool 的指令发送事件
         private void ATCmdLine_SendEvent(object sender, EventArgs e)

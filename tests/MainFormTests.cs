@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Threading;
@@ -91,6 +92,40 @@ public class MainFormTests : IClassFixture<ConnectedMainForm>
         return log.Items.Cast<ListViewItem>().Where(i => int.Parse(i.Text) >= firstID).Select(i => i.SubItems[1].Text + " " + i.SubItems[3].Text).ToList();
     }
 
+    /// <summary>
+    /// Answers the next file dialog with a file name and a file type, and the message box after it
+    /// with OK.
+    /// </summary>
+    private static void AnswerFileDialog(string fileName, int fileType)
+    {
+        System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer() { Interval = 100 };
+        timer.Tick += (sender, e) =>
+        {
+            foreach (Form dialog in Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList())
+            {
+                if (dialog is GVMessageBox)
+                {
+                    timer.Dispose();
+                    dialog.DialogResult = DialogResult.OK;
+                    continue;
+                }
+                foreach (ComboBox box in dialog.Controls.OfType<ComboBox>())
+                {
+                    if (box.DropDownStyle == ComboBoxStyle.DropDownList)
+                    {
+                        box.SelectedIndex = fileType;
+                    }
+                    else
+                    {
+                        box.Text = fileName;
+                    }
+                }
+                dialog.Controls.OfType<Button>().First(b => b.Text == "Save").PerformClick();
+            }
+        };
+        timer.Start();
+    }
+
     private UCcommand Page(string name)
     {
         TabControl tabs = Field<TabControl>(form, "TC_MainLayout");
@@ -178,6 +213,49 @@ public class MainFormTests : IClassFixture<ConnectedMainForm>
         Assert.True(form.rcvForm.Visible);
         Assert.Equal(1, form.rcvForm.Opacity);
         form.rcvForm.Hide();
+    }
+
+    [Fact]
+    public void DeactivatingTheWindowReleasesTheCtrlLHotKey()
+    {
+        Invoke(form, "OnActivated", EventArgs.Empty);
+        Invoke(form, "OnDeactivate", EventArgs.Empty);
+        Assert.True(HotKey.RegisterHotKey(form.Handle, 100, HotKey.KeyModifiers.Ctrl, Keys.L));
+        HotKey.UnregisterHotKey(form.Handle, 100);
+    }
+
+    [Fact]
+    public void AUSBRemovalDisconnectsOnTheWindowsThread()
+    {
+        Control.CheckForIllegalCrossThreadCalls = true;
+        Settings.Default.LastOpenComPort = "/dev/ttyUSB97";
+        Exception error = null;
+        Thread removal = new Thread(() =>
+        {
+            try { Invoke(form, "MEW_WatchDeletion_EventArrived", null, null); }
+            catch (Exception ex) { error = ex; }
+        });
+        removal.Start();
+        while (removal.IsAlive)
+        {
+            Application.DoEvents();
+        }
+        Control.CheckForIllegalCrossThreadCalls = false;
+        Settings.Default.LastOpenComPort = "/dev/ttyUSB6";
+        string state = Field<ToolStripButton>(form, "TSB_SwitchConnection").Text;
+        Click(form, "InitOpenComPort");
+        Assert.Null(error);
+        Assert.Equal("Connect to COM", state);
+    }
+
+    [Fact]
+    public void TheIniConfigurationIsSavedAsAnOtherFile()
+    {
+        string folder = AppDomain.CurrentDomain.BaseDirectory;
+        File.Delete(Path.Combine(folder, "Config_at.txt"));
+        AnswerFileDialog(Path.Combine(folder, "Config.txt"), 1);
+        Invoke(form, "TSB_SaveIniConfiguration_Click");
+        Assert.StartsWith("AT+GTFVR=000000,", File.ReadAllLines(Path.Combine(folder, "Config_at.txt"))[0]);
     }
 
     [Fact]

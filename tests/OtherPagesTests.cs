@@ -5,6 +5,18 @@ using Xunit;
 public class OtherPagesTests
 {
     [Fact]
+    public void GTHRMLeavesTheCRDMaskOutForVersion0100Only()
+    {
+        string before = Program.DeviceProtocolVersion;
+        CommandGTHRM command = new CommandGTHRM();
+        Program.DeviceProtocolVersion = "0100";
+        Assert.EndsWith(",0000007F,,,,FFFF$", command.ToString());
+        Program.DeviceProtocolVersion = "0702";
+        Assert.EndsWith(",0000007F,007F,,,FFFF$", command.ToString());
+        Program.DeviceProtocolVersion = before;
+    }
+
+    [Fact]
     public void GTGEOKeepsEachGeofenceUnderItsID()
     {
         string p = Program.strPassword;

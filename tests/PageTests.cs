@@ -121,17 +121,20 @@ public class PageTests
 
     /// <summary>
     /// GTPCC is a calculator: it sends no settings, and its Calculate button shows the battery lifetime.
+    /// A heartbeat counts only in the report modes that show it (TCP long-connection, UDP), not in SMS.
     /// </summary>
     [Theory]
-    [InlineData(0, 1, "121 days")]
-    [InlineData(1, 5, "6 days")]
-    public void GTPCCBatteryLifetime(int modeSelection, int interval, string expected)
+    [InlineData(0, 1, 3, "121 days")]
+    [InlineData(1, 5, 3, "5 days")]
+    [InlineData(1, 5, 5, "6 days")]
+    public void GTPCCBatteryLifetime(int modeSelection, int interval, int reportMode, string expected)
     {
         Torvanor.ManageTool.Properties.Settings.Default.CurrentProject = "GL53MG";
         GTPCC page = new GTPCC();
         page.SetMatchedProtocol(Program.SupportProtocolVer);
         Ctl<ComboBox>(page, "CB_GTPCC_ModeSelection").SelectedIndex = modeSelection;
-        Ctl<ComboBox>(page, "CB_GTPCC_ReportMode").SelectedIndex = 3;
+        Ctl<ComboBox>(page, "CB_GTPCC_ReportMode").SelectedIndex = reportMode;
+        Ctl<AdvanceNumericUpDown>(page, "NUD_GTPCC_HeartbeatInterval").Value = 10;
         Ctl<AdvanceNumericUpDown>(page, "NUD_GTPCC_PSMSendInterval").Value = interval;
         Ctl<AdvanceNumericUpDown>(page, "NUD_GTPCC_ContinuousSendInterval").Value = interval;
         MainFormTests.Invoke(page, "butCalculateNew_Click");
@@ -147,6 +150,10 @@ public class PageTests
         Ctl<ComboBox>(page, "CB_GTPCC_ModeSelection").SelectedIndex = 1;
         Ctl<ComboBox>(page, "CB_GTPCC_ReportMode").SelectedIndex = 3;
         Ctl<AdvanceNumericUpDown>(page, "NUD_GTPCC_ContinuousSendInterval").Value = 5;
+        MainFormTests.Invoke(page, "butCalculateNew_Click");
+        Assert.Equal("14 days", Ctl<Label>(page, "LB_GTPCC_TotalDay").Text);
+        Ctl<AdvanceNumericUpDown>(page, "NUD_GTPCC_HeartbeatInterval").Value = 10;
+        Ctl<ComboBox>(page, "CB_GTPCC_ReportMode").SelectedIndex = 5;
         MainFormTests.Invoke(page, "butCalculateNew_Click");
         Assert.Equal("14 days", Ctl<Label>(page, "LB_GTPCC_TotalDay").Text);
     }
