@@ -228,6 +228,7 @@ public class MainFormTests : IClassFixture<ConnectedMainForm>
     public void AUSBRemovalDisconnectsOnTheWindowsThread()
     {
         Control.CheckForIllegalCrossThreadCalls = true;
+        string port = Settings.Default.LastOpenComPort;
         Settings.Default.LastOpenComPort = "/dev/ttyUSB97";
         Exception error = null;
         Thread removal = new Thread(() =>
@@ -241,7 +242,7 @@ public class MainFormTests : IClassFixture<ConnectedMainForm>
             Application.DoEvents();
         }
         Control.CheckForIllegalCrossThreadCalls = false;
-        Settings.Default.LastOpenComPort = "/dev/ttyUSB6";
+        Settings.Default.LastOpenComPort = port;
         string state = Field<ToolStripButton>(form, "TSB_SwitchConnection").Text;
         Click(form, "InitOpenComPort");
         Assert.Null(error);
