@@ -525,147 +525,141 @@ namespace Torvanor.ManageTool
 		}
 		private double Ordinary_CalculateTotalDay(int nUsedDays)
 		{
-			GTPCC.SelectionMode selectionMode;
+			SelectionMode selectionMode;
 			double[] Parameters = null;
 			if (this.CB_GTPCC_ModeSelection.SelectedIndex == 0)
 			{
-				selectionMode = GTPCC.SelectionMode.PSM;
+				selectionMode = SelectionMode.PSM;
 				Parameters = new double[3];
 				// The key is the report-mode prefix plus the network name, e.g. "UDP NB". Index 0
 				// maps to "xxx", which matches no key.
-				string s = this.sReportMode[this.CB_GTPCC_ReportMode.SelectedIndex] + this.sNetworkMode[this.CB_GTPCC_NetworkMode.SelectedIndex];
+				string tmpMode = this.sReportMode[this.CB_GTPCC_ReportMode.SelectedIndex] + this.sNetworkMode[this.CB_GTPCC_NetworkMode.SelectedIndex];
 				// The GPS checkbox picks column 0 or 1 of the capacity pair.
-				int num = this.CHB_GTPCC_IncludeGPSInPSM.Checked ? 1 : 0;
-				double num2 = 0.0;
-				string s2 = "MCU Current";
+				int tmpIndex = this.CHB_GTPCC_IncludeGPSInPSM.Checked ? 1 : 0;
+				double tmpDSleepCapacity = 0.0;
+				string tmpMCUCurrent = "MCU Current";
 				// The G-sensor checkbox picks the MCU current column the same way.
-				int num3 = this.CHB_GTPCC_GSensorEnable.Checked ? 1 : 0;
-				double num4 = 0.0;
-				double value = 0.0;
+				int tmpMCUIndex = this.CHB_GTPCC_GSensorEnable.Checked ? 1 : 0;
+				double tmpMCUCapacity = 0.0;
+				double tmpSendInterval = 0.0;
 				// If the key is missing, all three parameters stay 0.
-				if (this.dicPSMCapacity.ContainsKey(s))
+				if (this.dicPSMCapacity.ContainsKey(tmpMode))
 				{
-					num2 = this.dicPSMCapacity[s][num];
-					num4 = this.dicPSMCapacity[s2][num3];
-					value = (double)this.NUD_GTPCC_PSMSendInterval.Value;
+					tmpDSleepCapacity = this.dicPSMCapacity[tmpMode][tmpIndex];
+					tmpMCUCapacity = this.dicPSMCapacity[tmpMCUCurrent][tmpMCUIndex];
+					tmpSendInterval = (double)this.NUD_GTPCC_PSMSendInterval.Value;
 				}
-				Parameters[0] = num2;
-				Parameters[1] = num4;
-				Parameters[2] = value;
+				Parameters[0] = tmpDSleepCapacity;
+				Parameters[1] = tmpMCUCapacity;
+				Parameters[2] = tmpSendInterval;
 			}
 			else
 			{
-				selectionMode = GTPCC.SelectionMode.Continuous;
+				selectionMode = SelectionMode.Continuous;
 				Parameters = new double[5];
-				double num5 = this.dNetworkModeContinuous[this.CB_GTPCC_NetworkMode.SelectedIndex];
-				double num6 = 0.258;
-				double num7 = 0.0;
-				string text = string.Empty;
+				double tmpDSleepCapacity = this.dNetworkModeContinuous[this.CB_GTPCC_NetworkMode.SelectedIndex];
+				double tmpMCUCapacity = 0.258;
+				double tmpIdleCapacity = 0.0;
+				string tmpKey = string.Empty;
 				// NB idle current is keyed by report mode and network. Cat-M1 and 2G use the
 				// network name alone. A missing key leaves idle at 0.
 				if (this.sNetworkMode[this.CB_GTPCC_NetworkMode.SelectedIndex] == "NB")
 				{
-					text = this.sReportMode[this.CB_GTPCC_ReportMode.SelectedIndex] + this.sNetworkMode[this.CB_GTPCC_NetworkMode.SelectedIndex];
+					tmpKey = this.sReportMode[this.CB_GTPCC_ReportMode.SelectedIndex] + this.sNetworkMode[this.CB_GTPCC_NetworkMode.SelectedIndex];
 				}
 				else
 				{
-					text = this.sNetworkMode[this.CB_GTPCC_NetworkMode.SelectedIndex];
+					tmpKey = this.sNetworkMode[this.CB_GTPCC_NetworkMode.SelectedIndex];
 				}
-				if (this.dicIdleContinuous.ContainsKey(text))
+				if (this.dicIdleContinuous.ContainsKey(tmpKey))
 				{
-					num7 = this.dicIdleContinuous[text];
+					tmpIdleCapacity = this.dicIdleContinuous[tmpKey];
 				}
-				double value2 = (double)this.NUD_GTPCC_ContinuousSendInterval.Value;
-				double value3 = (this.CB_GTPCC_ReportMode.SelectedIndex == 3 || this.CB_GTPCC_ReportMode.SelectedIndex == 4) ? (double)this.NUD_GTPCC_HeartbeatInterval.Value : 0.0;
-				Parameters[0] = num5;
-				Parameters[1] = num6;
-				Parameters[2] = num7;
-				Parameters[3] = value2;
-				Parameters[4] = value3;
+				double tmpSendInterval = (double)this.NUD_GTPCC_ContinuousSendInterval.Value;
+				double tmpHeartbeatInterval = (this.CB_GTPCC_ReportMode.SelectedIndex == 3 || this.CB_GTPCC_ReportMode.SelectedIndex == 4) ? (double)this.NUD_GTPCC_HeartbeatInterval.Value : 0.0;
+				Parameters[0] = tmpDSleepCapacity;
+				Parameters[1] = tmpMCUCapacity;
+				Parameters[2] = tmpIdleCapacity;
+				Parameters[3] = tmpSendInterval;
+				Parameters[4] = tmpHeartbeatInterval;
 			}
-			string[] array = this.GetShowPowerText(Parameters, selectionMode, this.m_nTotalElectricity, nUsedDays).Split(new char[]
-			{
-				','
-			});
+			string[] Result = this.GetShowPowerText(Parameters, selectionMode, this.m_nTotalElectricity, nUsedDays).Split(',');
 			// No used days: show the full lifetime. With used days: show charge consumed and left
 			// instead.
 			if (nUsedDays <= 0)
 			{
-				this.LB_GTPCC_TotalDay.Text = array[0] + " days";
-				this.TB_GTPCC_DaysPrevious.Text = array[0];
+				this.LB_GTPCC_TotalDay.Text = Result[0] + " days";
+				this.TB_GTPCC_DaysPrevious.Text = Result[0];
 			}
 			else
 			{
 				this.TB_GTPCC_DaysPrevious.Text = nUsedDays.ToString();
-				this.TB_GTPCC_TotalConsumed.Text = array[2];
-				this.TB_GTPCC_Remaining.Text = array[3];
+				this.TB_GTPCC_TotalConsumed.Text = Result[2];
+				this.TB_GTPCC_Remaining.Text = Result[3];
 			}
 			// Without used days, field 3 is "0". The caller then skips the extra mode because it
 			// needs a positive remainder.
-			return System.Convert.ToDouble(array[3]);
+			return System.Convert.ToDouble(Result[3]);
 		}
 		private void Extra_CalculateTotalDay(double nRemaining)
 		{
-			GTPCC.SelectionMode selectionMode;
+			SelectionMode selectionMode;
 			double[] Parameters = null;
 			if (this.CB_GTPCC_ModeSelectionNew.SelectedIndex == 0)
 			{
-				selectionMode = GTPCC.SelectionMode.PSM;
+				selectionMode = SelectionMode.PSM;
 				Parameters = new double[3];
 				// Mirrors the first-mode PSM lookup but reads the extra-mode controls.
-				string s = this.sReportMode[this.CB_GTPCC_ReportModeNew.SelectedIndex] + this.sNetworkMode[this.CB_GTPCC_NetworkModeNew.SelectedIndex];
-				int num = this.CHB_GTPCC_IncludeGPSInPSMNew.Checked ? 1 : 0;
-				double num2 = 0.0;
-				string s2 = "MCU Current";
-				int num3 = this.CHB_GTPCC_GSersorEnableNew.Checked ? 1 : 0;
-				double num4 = 0.0;
-				double value = 0.0;
-				if (this.dicPSMCapacity.ContainsKey(s))
+				string tmpMode = this.sReportMode[this.CB_GTPCC_ReportModeNew.SelectedIndex] + this.sNetworkMode[this.CB_GTPCC_NetworkModeNew.SelectedIndex];
+				int tmpIndex = this.CHB_GTPCC_IncludeGPSInPSMNew.Checked ? 1 : 0;
+				double tmpDSleepCapacity = 0.0;
+				string tmpMCUCurrent = "MCU Current";
+				int tmpMCUIndex = this.CHB_GTPCC_GSersorEnableNew.Checked ? 1 : 0;
+				double tmpMCUCapacity = 0.0;
+				double tmpSendInterval = 0.0;
+				if (this.dicPSMCapacity.ContainsKey(tmpMode))
 				{
-					num2 = this.dicPSMCapacity[s][num];
-					num4 = this.dicPSMCapacity[s2][num3];
-					value = (double)this.NUD_GTPCC_PSMSendIntervalNew.Value;
+					tmpDSleepCapacity = this.dicPSMCapacity[tmpMode][tmpIndex];
+					tmpMCUCapacity = this.dicPSMCapacity[tmpMCUCurrent][tmpMCUIndex];
+					tmpSendInterval = (double)this.NUD_GTPCC_PSMSendIntervalNew.Value;
 				}
-				Parameters[0] = num2;
-				Parameters[1] = num4;
-				Parameters[2] = value;
+				Parameters[0] = tmpDSleepCapacity;
+				Parameters[1] = tmpMCUCapacity;
+				Parameters[2] = tmpSendInterval;
 			}
 			else
 			{
-				selectionMode = GTPCC.SelectionMode.Continuous;
+				selectionMode = SelectionMode.Continuous;
 				Parameters = new double[5];
-				double num5 = this.dNetworkModeContinuous[this.CB_GTPCC_NetworkModeNew.SelectedIndex];
-				double num6 = 0.258;
-				double num7 = 0.0;
-				string text = string.Empty;
+				double tmpDSleepCapacity = this.dNetworkModeContinuous[this.CB_GTPCC_NetworkModeNew.SelectedIndex];
+				double tmpMCUCapacity = 0.258;
+				double tmpIdleCapacity = 0.0;
+				string tmpKey = string.Empty;
 				if (this.sNetworkMode[this.CB_GTPCC_NetworkModeNew.SelectedIndex] == "NB")
 				{
-					text = this.sReportMode[this.CB_GTPCC_ReportModeNew.SelectedIndex] + this.sNetworkMode[this.CB_GTPCC_NetworkModeNew.SelectedIndex];
+					tmpKey = this.sReportMode[this.CB_GTPCC_ReportModeNew.SelectedIndex] + this.sNetworkMode[this.CB_GTPCC_NetworkModeNew.SelectedIndex];
 				}
 				else
 				{
-					text = this.sNetworkMode[this.CB_GTPCC_NetworkModeNew.SelectedIndex];
+					tmpKey = this.sNetworkMode[this.CB_GTPCC_NetworkModeNew.SelectedIndex];
 				}
-				if (this.dicIdleContinuous.ContainsKey(text))
+				if (this.dicIdleContinuous.ContainsKey(tmpKey))
 				{
-					num7 = this.dicIdleContinuous[text];
+					tmpIdleCapacity = this.dicIdleContinuous[tmpKey];
 				}
-				double value2 = (double)this.NUD_GTPCC_ContinuousSendIntervalNew.Value;
-				double value3 = (this.CB_GTPCC_ReportModeNew.SelectedIndex == 3 || this.CB_GTPCC_ReportModeNew.SelectedIndex == 4) ? (double)this.NUD_GTPCC_HeartbeatIntervalNew.Value : 0.0;
-				Parameters[0] = num5;
-				Parameters[1] = num6;
-				Parameters[2] = num7;
-				Parameters[3] = value2;
-				Parameters[4] = value3;
+				double tmpSendInterval = (double)this.NUD_GTPCC_ContinuousSendIntervalNew.Value;
+				double tmpHeartbeatInterval = (this.CB_GTPCC_ReportModeNew.SelectedIndex == 3 || this.CB_GTPCC_ReportModeNew.SelectedIndex == 4) ? (double)this.NUD_GTPCC_HeartbeatIntervalNew.Value : 0.0;
+				Parameters[0] = tmpDSleepCapacity;
+				Parameters[1] = tmpMCUCapacity;
+				Parameters[2] = tmpIdleCapacity;
+				Parameters[3] = tmpSendInterval;
+				Parameters[4] = tmpHeartbeatInterval;
 			}
 			// The extra mode treats the first mode's remaining charge as its full capacity. It
 			// passes 0 used days, so only days and hours are filled.
-			string[] array = this.GetShowPowerText(Parameters, selectionMode, nRemaining, 0).Split(new char[]
-			{
-				','
-			});
-			this.TB_GTPCC_EstimatedLifetimeDays.Text = array[0];
-			this.TB_GTPCC_EstimatedLifetimeHours.Text = array[1];
+			string[] Result = this.GetShowPowerText(Parameters, selectionMode, nRemaining, 0).Split(',');
+			this.TB_GTPCC_EstimatedLifetimeDays.Text = Result[0];
+			this.TB_GTPCC_EstimatedLifetimeHours.Text = Result[1];
 		}
 		private void TextClear()
 		{
@@ -676,81 +670,73 @@ namespace Torvanor.ManageTool
 			this.TB_GTPCC_EstimatedLifetimeHours.Text = "";
 			this.TB_GTPCC_DaysPrevious.Text = "";
 		}
-		private string GetShowPowerText(double[] Parameters, GTPCC.SelectionMode selectionMode, double nTotalElectricity, int nUsedDays = -1)
+		private string GetShowPowerText(double[] Parameters, SelectionMode selectionMode, double nTotalElectricity, int nUsedDays = -1)
 		{
-			double num = 0.0;
-			if (selectionMode == GTPCC.SelectionMode.PSM)
+			double nTotalCapacityPerDay = 0.0;
+			if (selectionMode == SelectionMode.PSM)
 			{
-				double num2 = Parameters[0];
-				double num3 = Parameters[1];
-				double num4 = Parameters[2];
+				double nDSleepCapacity = Parameters[0];
+				double nMCUCapacity = Parameters[1];
+				double nSendInterval = Parameters[2];
 				// PSM daily draw is the report-mode charge times sends per day, plus MCU current
 				// over 24 h. TCP long Cat-M1 without GPS, no G-sensor, every 168 h: 0.54648×24/168
 				// + 0.003697×24 ≈ 0.1668 per day.
-				num = num2 * 24.0 / num4 + num3 * 24.0;
+				nTotalCapacityPerDay = nDSleepCapacity * 24.0 / nSendInterval + nMCUCapacity * 24.0;
 			}
 			else
 			{
-				double num5 = Parameters[0];
-				double num6 = Parameters[1];
-				double num7 = Parameters[2];
-				double num8 = Parameters[3];
-				double num9 = Parameters[4];
-				// Continuous daily draw: per-send charge of the network (num5) and of num6, times
-				// sends per hour, plus heartbeats per hour and the idle term, all times 24.
+				double nDSleepCapacity = Parameters[0];
+				double nMCUCapacity = Parameters[1];
+				double nIdleCapacity = Parameters[2];
+				double nSendInterval = Parameters[3];
+				double nHeartbeatInterval = Parameters[4];
+				// Continuous daily draw: per-send charge of the network (nDSleepCapacity) and of the MCU
+				// (nMCUCapacity), times sends per hour, plus heartbeats per hour and the idle term, all
+				// times 24.
 				// Cat-M1, 5 min, no heartbeat: (0.342×12 + 0.258×12 + 3.0)×24 = 244.8.
-				num = (num5 * 60.0 / num8 + num6 * 60.0 / num8 + ((num9 == 0.0) ? 0.0 : (num5 * 60.0 / num9)) + num7) * 24.0;
+				nTotalCapacityPerDay = (nDSleepCapacity * 60.0 / nSendInterval + nMCUCapacity * 60.0 / nSendInterval + ((nHeartbeatInterval == 0.0) ? 0.0 : (nDSleepCapacity * 60.0 / nHeartbeatInterval)) + nIdleCapacity) * 24.0;
 			}
 			// Capacity over daily draw gives days. 2880 / 244.8 ≈ 11.76 days.
-			double num10 = nTotalElectricity / num;
-			double num11 = 0.0;
-			double num12 = 0.0;
+			double nTotalDay = nTotalElectricity / nTotalCapacityPerDay;
+			double nTotalConsumed = 0.0;
+			double nRemaining = 0.0;
 			// Each time the lifetime reaches 5, 7 or 9 years (×365 days), the part above that mark
 			// is cut by 10%. At 11 years it is capped at 4015 days. Raw 2000 days becomes
 			// (2000−1825)×0.9+1825 = 1982.5.
 			for (int i = 5; i <= 11; i += 2)
 			{
-				if (num10 >= (double)(i * 365))
+				if (nTotalDay >= i * 365)
 				{
 					if (i == 11)
 					{
-						num10 = 4015.0;
+						nTotalDay = 4015.0;
 					}
 					else
 					{
-						num10 = (num10 - (double)(i * 365)) * 0.9 + (double)(i * 365);
+						nTotalDay = (nTotalDay - i * 365) * 0.9 + i * 365;
 					}
 				}
 			}
 			// Whole days and leftover hours are both truncated. 11.76 days gives 11 days, 18
 			// hours.
-			int num13 = (int)num10;
-			int num14 = (int)(num10 % 1.0 * 24.0);
+			int nDay = (int)nTotalDay;
+			int nHour = (int)(nTotalDay % 1.0 * 24.0);
 			// Only a positive used-day count fills consumed and remaining. Otherwise both stay 0.
 			if (nUsedDays > 0)
 			{
-				num13 -= nUsedDays;
+				nDay -= nUsedDays;
 				// 244.8 × 5 used days = 1224 consumed. This is rounded to whole units, with halves
 				// going away from zero.
-				num11 = num * (double)nUsedDays;
-				num11 = System.Math.Round(num11, 0, System.MidpointRounding.AwayFromZero);
+				nTotalConsumed = nTotalCapacityPerDay * nUsedDays;
+				nTotalConsumed = System.Math.Round(nTotalConsumed, 0, System.MidpointRounding.AwayFromZero);
 				// Remaining comes from m_nTotalElectricity, not from the nTotalElectricity
 				// argument. Only the first-mode call passes used days. Remaining goes negative
 				// when the used days outlast the charge.
-				num12 = this.m_nTotalElectricity - num11;
+				nRemaining = this.m_nTotalElectricity - nTotalConsumed;
 			}
 			// The result is always "days,hours,consumed,remaining". Callers split on commas and
 			// index fields 0 to 3.
-			return string.Concat(new string[]
-			{
-				num13.ToString(),
-				",",
-				num14.ToString(),
-				",",
-				num11.ToString(),
-				",",
-				num12.ToString()
-			});
+			return nDay.ToString() + "," + nHour.ToString() + "," + nTotalConsumed.ToString() + "," + nRemaining.ToString();
 		}
 		protected override void Dispose(bool disposing)
 		{
