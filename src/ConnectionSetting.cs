@@ -98,7 +98,7 @@ namespace Torvanor.ManageTool
             if (Program.mainForm != null)
             {
                 Program.mainForm.strPortName = Settings.Default.LastOpenComPort;
-                Program.mainForm.strBaudRate = Settings.Default.LastOpenBaudRate;
+                Program.mainForm.iBaudRate = Settings.Default.LastOpenBaudRate;
             }
             DialogResult = DialogResult.OK;
         }

@@ -18,11 +18,11 @@ namespace Torvanor.ManageTool
             this.LoadControls(this);
             this.LoadToolTips();
             this.BindEvent();
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.GTABC_Load);
             this.Command_List[0] = this.GetCommandText();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTABC_Load(object sender, EventArgs e)
         {
         }
 

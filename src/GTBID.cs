@@ -35,7 +35,7 @@ namespace Torvanor.ManageTool
             base.LoadControls(this);
             base.LoadToolTips();
             base.BindEvent();
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.GTBID_Load);
             dicTB = new Dictionary<string, TextBox>() {
                 {"OrganizationUniqueIdentifier0", this.TB_GTBID_OrganizationUniqueIdentifier0},
                 {"OrganizationUniqueIdentifier1", this.TB_GTBID_OrganizationUniqueIdentifier1},
@@ -49,7 +49,7 @@ namespace Torvanor.ManageTool
             Command_List[0] = GetCommandText();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTBID_Load(object sender, EventArgs e)
         {
         }
 

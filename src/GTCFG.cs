@@ -19,14 +19,14 @@ namespace Torvanor.ManageTool
             base.LoadControls(this);
             base.LoadToolTips();
             base.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTCFG_Load);
             // Command_List is allocated at the end of SetDefaultValue, so this must come after it.
             // This call also fills GTCFG_List[0], which GetCommandList and GetUpdatedCommandList
             // read.
             base.Command_List[0] = GetCommandText();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTCFG_Load(object sender, EventArgs e)
         {
         }
 
@@ -197,9 +197,9 @@ namespace Torvanor.ManageTool
 
                 };
             }
-            catch (Exception exp_AGpsInfo)
+            catch (Exception ex)
             {
-                Program.WriteSystemLog(exp_AGpsInfo);
+                Program.WriteSystemLog(ex);
             }
 
             return GTCFG_List[0].ToString();
@@ -372,9 +372,9 @@ namespace Torvanor.ManageTool
                 NUD_GTCFG_CSQThresholdTimeout.Value = int.Parse(temp_GTCFG.CSQThresholdTimeout);
                 CLB_GTCFG_GSMItemMask.HexValue = temp_GTCFG.GSMItemMask.PadLeft(4, '0');
             }
-            catch (Exception exp_AGpsInfo)
+            catch (Exception ex)
             {
-                Program.WriteSystemLog(exp_AGpsInfo);
+                Program.WriteSystemLog(ex);
             }
         }
 

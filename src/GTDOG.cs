@@ -23,7 +23,7 @@ namespace Torvanor.ManageTool
             this.LoadToolTips();
             //Bind Event - ForControl
             this.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTDOG_Load);
             // Must follow SetDefaultValue, which allocates Command_List. This call also fills
             // GTDOG_List[0], which GetCommandList and GetUpdatedCommandList read.
             Command_List[0] = GetCommandText();
@@ -31,7 +31,7 @@ namespace Torvanor.ManageTool
         #endregion
 
         #region Events
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTDOG_Load(object sender, EventArgs e)
         {
 
         }

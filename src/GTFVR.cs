@@ -29,14 +29,14 @@ namespace Torvanor.ManageTool
             this.LoadToolTips();
             //Bind Event - ForControl
             this.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTFVR_Load);
             // Must follow SetDefaultValue, which allocates Command_List.
             Command_List[0] = GetCommandText();
         }
         #endregion
 
         #region Events
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTFVR_Load(object sender, EventArgs e)
         {
             LoadCommandNames();
         }

@@ -33,14 +33,14 @@ namespace Torvanor.ManageTool
             this.LoadToolTips();
             //Bind Event - ForControl
             this.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTGEO_Load);
             // Must follow SetDefaultValue, which allocates Command_List and fills GTGEO_List.
             Command_List[0] = GetCommandText();
         }
         #endregion
 
         #region Events
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTGEO_Load(object sender, EventArgs e)
         {
 
         }

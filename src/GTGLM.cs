@@ -24,7 +24,7 @@ namespace Torvanor.ManageTool
             this.LoadToolTips();
             //Bind Event - ForControl
             this.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTGLM_Load);
             // Must follow SetDefaultValue, which allocates Command_List. This call also fills
             // GTGLM_List[0], which GetCommandList and GetUpdatedCommandList read.
             Command_List[0] = GetCommandText();
@@ -32,7 +32,7 @@ namespace Torvanor.ManageTool
         #endregion
 
         #region Events
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTGLM_Load(object sender, EventArgs e)
         {
 
         }

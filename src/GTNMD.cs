@@ -16,13 +16,13 @@ namespace Torvanor.ManageTool
             base.LoadControls(this);
             base.LoadToolTips();
             base.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTNMD_Load);
             
             Command_List[0] = GetCommandText();
         }
         #region ***** CommandEvent *****
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTNMD_Load(object sender, EventArgs e)
         {
             
         }

@@ -120,10 +120,10 @@ namespace Torvanor.ManageTool
 			base.LoadControls(this);
 			base.LoadToolTips();
 			base.BindEvent();
-			this.Load += new System.EventHandler(this.MainForm_Load);
+			this.Load += new System.EventHandler(this.GTPCC_Load);
 			base.Command_List[0] = this.GetCommandText();
 		}
-		private void MainForm_Load(object sender, System.EventArgs e)
+		private void GTPCC_Load(object sender, System.EventArgs e)
 		{
 			this.LB_GTPCC_TotalDay.Text = "";
 			this.TextClear();

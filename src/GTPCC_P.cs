@@ -20,7 +20,7 @@ namespace Torvanor.ManageTool
             this.LoadControls(this);
             this.LoadToolTips();
             this.BindEvent();
-            this.Load += new EventHandler(this.MainForm_Load);
+            this.Load += new EventHandler(this.GTPCC_P_Load);
             Command_List[0] = this.GetCommandText();
         }
         /// <summary>
@@ -35,7 +35,7 @@ namespace Torvanor.ManageTool
         private string[] sNetworkMode;
         private double[] dNetworkModeContinuous;
         private Dictionary<string, double> dicIdleContinuous;
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTPCC_P_Load(object sender, EventArgs e)
         {
 
             this.LB_GTPCC_TotalDay.Text = "";

@@ -18,11 +18,11 @@ namespace Torvanor.ManageTool
             this.LoadControls(this);
             this.LoadToolTips();
             this.BindEvent();
-            this.Load += new System.EventHandler(this.MainForm_Load);
+            this.Load += new System.EventHandler(this.GTPIN_Load);
             this.Command_List[0] = this.GetCommandText();
         }
 
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTPIN_Load(object sender, EventArgs e)
         {
         }
 

@@ -24,13 +24,13 @@ namespace Torvanor.ManageTool
             this.LoadToolTips();
             //Bind Event - ForControl
             this.BindEvent();
-            this.Load += new EventHandler(MainForm_Load);
+            this.Load += new EventHandler(GTSRI_Load);
             Command_List[0] = GetCommandText();
         }
         #endregion
 
         #region Events
-        private void MainForm_Load(object sender, EventArgs e)
+        private void GTSRI_Load(object sender, EventArgs e)
         {
 
         }

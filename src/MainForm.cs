@@ -35,7 +35,7 @@ namespace Torvanor.ManageTool
         private ATCommand atLastCommand = null;
         private Dictionary<String,SerialPortParameter> dictDefaultParamters = new Dictionary<string, SerialPortParameter>();
         public string strPortName = "";
-        public int strBaudRate = 115200;
+        public int iBaudRate = 115200;
 
         public RawComView rcvForm;
         public Boolean bInitComplete = false;
@@ -85,7 +85,7 @@ namespace Torvanor.ManageTool
            
 
             Size = new Size(1100, 620);
-            this.Deactivate += new EventHandler(MainForm_Leave);
+            this.Deactivate += new EventHandler(MainForm_Deactivate);
             Activated += new EventHandler(MainForm_Activated);
             Shown += new EventHandler(MainForm_Shown);
             Load += new EventHandler(MainForm_Load);
@@ -280,7 +280,7 @@ namespace Torvanor.ManageTool
 
             //正常程式啟動
             strPortName = Settings.Default.LastOpenComPort;
-            strBaudRate = Settings.Default.LastOpenBaudRate;
+            iBaudRate = Settings.Default.LastOpenBaudRate;
             bInitComplete = true;
             OpenConnectionSetting(true);
             TIMER_System.Enabled = true;
@@ -315,7 +315,7 @@ namespace Torvanor.ManageTool
             }
 
             Settings.Default.LastOpenComPort = strPortName;
-            Settings.Default.LastOpenBaudRate = strBaudRate;
+            Settings.Default.LastOpenBaudRate = iBaudRate;
             
             Settings.Default.Save();
 
@@ -327,7 +327,7 @@ namespace Torvanor.ManageTool
         }
 
         //當主畫面離開 註銷鍵盤hook
-        private void MainForm_Leave(object sender, EventArgs e)
+        private void MainForm_Deactivate(object sender, EventArgs e)
         {
             HotKey.UnregisterHotKey(Handle, 100);
         }

@@ -26,7 +26,7 @@ public class GTFVRTests : IDisposable
         _ = form.Handle;
         page = (GTFVR)form.dictFormUCcommand["GTFVR"];
         // As when the page is first shown.
-        MainFormTests.Invoke(page, "MainForm_Load");
+        MainFormTests.Invoke(page, "GTFVR_Load");
     }
 
     public void Dispose()
