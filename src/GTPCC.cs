@@ -439,7 +439,7 @@ namespace Torvanor.ManageTool
 					}
 				}
 			}
-			base.UpdatedCommand_List[0] = (base.Command_List[0] = base.Command_Text);
+			base.UpdatedCommand_List[0] = base.Command_List[0] = base.Command_Text;
 			base.OnCommandContextChanged(new object[]
 			{
 				this.Text,
@@ -449,7 +449,7 @@ namespace Torvanor.ManageTool
 		}
 		public override void CommandItemChanged(object sender, ItemCheckEventArgs e)
 		{
-			base.UpdatedCommand_List[0] = (base.Command_List[0] = base.Command_Text);
+			base.UpdatedCommand_List[0] = base.Command_List[0] = base.Command_Text;
 			base.OnCommandContextChanged(new object[]
 			{
 				this.Text,

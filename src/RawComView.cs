@@ -276,7 +276,7 @@ namespace Torvanor.ManageTool
                 // extension.
                 process.StartInfo.FileName = strCurrentLogFilePath; 
                 process.Start();
-                    process.Dispose();
+                process.Dispose();
             }
         }
         // 清空
