@@ -294,7 +294,7 @@ namespace Torvanor.ManageTool
                 Parameters = new double[5];
                 double tmpDSleepCapacity = dNetworkModeContinuous[CB_GTPCC_NetworkMode.SelectedIndex];
                 // Fixed MCU figure for continuous mode, independent of the G-sensor checkbox.
-                double ntmpMCUCapacity = 0.258;
+                double tmpMCUCapacity = 0.258;
                 double tmpIdleCapacity = 0;
                 string tmpKey = string.Empty;
                 if (sNetworkMode[CB_GTPCC_NetworkMode.SelectedIndex] == "NB")
@@ -316,7 +316,7 @@ namespace Torvanor.ManageTool
                 // value of 0 drops the heartbeat term.
                 double tmpHeartbeatInterval = (CB_GTPCC_ReportMode.SelectedIndex == 3 || CB_GTPCC_ReportMode.SelectedIndex == 4) ? (double)NUD_GTPCC_HeartbeatInterval.Value : 0;
                 Parameters[0] = tmpDSleepCapacity;
-                Parameters[1] = ntmpMCUCapacity;
+                Parameters[1] = tmpMCUCapacity;
                 Parameters[2] = tmpIdleCapacity;
                 Parameters[3] = tmpSendInterval;
                 Parameters[4] = tmpHeartbeatInterval;
@@ -345,7 +345,7 @@ namespace Torvanor.ManageTool
         private void Extra_CalculateTotalDay(double nRemaining)
         {
             SelectionMode selection = SelectionMode.PSM;
-            double[] Parameters = null; ;
+            double[] Parameters = null;
             string[] Result;
             if (CB_GTPCC_ModeSelectionNew.SelectedIndex == 0)
             {
